@@ -1,0 +1,8 @@
+// This file is generated. Do not edit.
+
+internal class OpenAccessEnhancedModuleInfo
+{
+    static void OpenAccessEnhancedDummy()
+    {
+    }
+}
