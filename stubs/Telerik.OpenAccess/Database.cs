@@ -99,8 +99,8 @@ namespace Telerik.OpenAccess
         internal readonly Database Database;
         readonly List<object> held = new List<object>();
         readonly Dictionary<object, object> byId = new Dictionary<object, object>();
-        readonly Dictionary<object, object> ids = new Dictionary<object, object>(ReferenceEqualityComparer.Instance);
-        readonly Dictionary<object, StateManager> managers = new Dictionary<object, StateManager>(ReferenceEqualityComparer.Instance);
+        // Each held object's identity, and its state manager when it is enhanced.
+        readonly Dictionary<object, (object Oid, StateManager Sm)> entries = new Dictionary<object, (object, StateManager)>(ReferenceEqualityComparer.Instance);
         readonly HashSet<object> removed = new HashSet<object>();
 
         internal ObjectScope(Database database)
@@ -119,7 +119,8 @@ namespace Telerik.OpenAccess
         public void Remove(object obj)
         {
             removed.Add(ToStored(obj));
-            if (managers.TryGetValue(obj, out StateManager sm)) sm.Current = StateManager.State.Deleted;
+            StateManager sm = entries[obj].Sm;
+            if (sm != null) sm.Current = StateManager.State.Deleted;
         }
 
         public object GetObjectById(object oid)
@@ -154,13 +155,13 @@ namespace Telerik.OpenAccess
         internal object ToStored(object value)
         {
             if (value == null) return null;
-            if (ids.TryGetValue(value, out object oid)) return oid;
+            if (entries.TryGetValue(value, out var entry)) return entry.Oid;
             Type type = value.GetType();
             if (value is IList list && !type.IsDefined(typeof(PersistentAttribute), false))
                 return list.Cast<object>().Select(ToStored).ToArray();
             if (value is PersistenceCapable pc)
             {
-                oid = pc.OpenAccessEnhancedNewObjectIdInstance();
+                object oid = pc.OpenAccessEnhancedNewObjectIdInstance();
                 StateManager sm = new StateManager(this, oid, PersistentClassesRegistry.Get(type).Slots, true) { Object = pc };
                 pc.OpenAccessEnhancedReplaceStateManager(sm);
                 pc.OpenAccessEnhancedReplaceFlags();
@@ -170,9 +171,9 @@ namespace Telerik.OpenAccess
             PersistentAttribute persistent = type.GetCustomAttribute<PersistentAttribute>();
             if (persistent == null) return value;
             object key = type.GetField(persistent.IdentityField, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(value);
-            oid = key is string text ? new StringIdentity(type, text) : new IntIdentity(type, (int)key);
-            Hold(oid, value, null);
-            return oid;
+            object identity = key is string text ? new StringIdentity(type, text) : new IntIdentity(type, (int)key);
+            Hold(identity, value, null);
+            return identity;
         }
 
         internal object FromStored(object value)
@@ -184,8 +185,7 @@ namespace Telerik.OpenAccess
         {
             held.Add(obj);
             byId[oid] = obj;
-            ids[obj] = oid;
-            if (sm != null) managers[obj] = sm;
+            entries[obj] = (oid, sm);
         }
 
         internal void Flush()
@@ -193,9 +193,9 @@ namespace Telerik.OpenAccess
             // Objects reached while storing join the list and are stored in turn.
             for (int i = 0; i < held.Count; i++)
             {
-                object oid = ids[held[i]];
+                var (oid, sm) = entries[held[i]];
                 if (removed.Contains(oid)) continue;
-                if (!managers.TryGetValue(held[i], out StateManager sm))
+                if (sm == null)
                     Database.Rows[oid] = held[i].GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                         .ToDictionary(f => f, f => ToStored(f.GetValue(held[i])));
                 else if (sm.isDirty(sm.Object))
@@ -207,8 +207,8 @@ namespace Telerik.OpenAccess
                 object obj = byId[oid];
                 held.Remove(obj);
                 byId.Remove(oid);
-                ids.Remove(obj);
-                if (managers.Remove(obj, out StateManager sm)) sm.Current = StateManager.State.Transient;
+                entries.Remove(obj, out var entry);
+                if (entry.Sm != null) entry.Sm.Current = StateManager.State.Transient;
             }
             removed.Clear();
         }
