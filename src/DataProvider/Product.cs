@@ -393,6 +393,8 @@ namespace DataProvider
          {
             return OpenAccessEnhancedGetclassType(this);
          }
+         // Writes through ClassType reach the same slot 1 that the runtime fills in
+         // OpenAccessEnhancedReplaceField.
          set
          {
             OpenAccessEnhancedSetclassType(this, value);
@@ -489,8 +491,6 @@ namespace DataProvider
          {
             return OpenAccessEnhancedGetunitsInStock(this);
          }
-         // Writes through ClassType reach the same slot 1 that the runtime fills in
-         // OpenAccessEnhancedReplaceField.
          set
          {
             OpenAccessEnhancedSetunitsInStock(this, value);
