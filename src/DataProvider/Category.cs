@@ -35,94 +35,94 @@ namespace DataProvider {
 		/// present once an object id has been applied.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
-		public static int OpenAccessEnhancedGetcategoryID( Category varryInstance ) {
-			return varryInstance.categoryID;
+		public static int OpenAccessEnhancedGetcategoryID( Category instance ) {
+			return instance.categoryID;
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
-		public static void OpenAccessEnhancedSetcategoryID( Category varryInstance, int varryValue ) {
+		public static void OpenAccessEnhancedSetcategoryID( Category instance, int value ) {
 			// The key is written through the state manager when one is attached. Without one, for
 			// example on a new object, it is stored directly.
-			StateManager varryOAStateManager = varryInstance.OpenAccessEnhancedStateManager;
-			if (varryOAStateManager!=null) {
-				varryOAStateManager.setIntField( varryInstance, 0 + OpenAccessEnhancedInheritedFieldCount , varryInstance.categoryID , varryValue );
+			StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+			if (stateManager!=null) {
+				stateManager.setIntField( instance, 0 + OpenAccessEnhancedInheritedFieldCount , instance.categoryID , value );
 				return;
 			}
-			varryInstance.categoryID = varryValue;
+			instance.categoryID = value;
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
-		public static string OpenAccessEnhancedGetdescription( Category varryInstance ) {
+		public static string OpenAccessEnhancedGetdescription( Category instance ) {
 			// A positive flag value means the field may not be loaded yet. In that case an
 			// unloaded description is fetched through the state manager. At zero or below, or when
 			// there is no manager, the raw field is returned.
-			if (varryInstance.OpenAccessEnhancedFlags > 0) {
-				StateManager varryOAStateManager = varryInstance.OpenAccessEnhancedStateManager;
-				if (varryOAStateManager!=null) {
-					if (!varryOAStateManager.isLoaded( varryInstance, 2 + OpenAccessEnhancedInheritedFieldCount))
-					return varryOAStateManager.getStringField( varryInstance, 2 + OpenAccessEnhancedInheritedFieldCount , varryInstance.description );
+			if (instance.OpenAccessEnhancedFlags > 0) {
+				StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+				if (stateManager!=null) {
+					if (!stateManager.isLoaded( instance, 2 + OpenAccessEnhancedInheritedFieldCount))
+					return stateManager.getStringField( instance, 2 + OpenAccessEnhancedInheritedFieldCount , instance.description );
 				}
 			}
-			return varryInstance.description;
+			return instance.description;
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
-		public static void OpenAccessEnhancedSetdescription( Category varryInstance, string varryValue ) {
+		public static void OpenAccessEnhancedSetdescription( Category instance, string value ) {
 			// Any nonzero flag sends the write through the state manager so the change is tracked
 			// for saving. A detached object with no manager just stores the value.
-			if (varryInstance.OpenAccessEnhancedFlags != 0) {
-				StateManager varryOAStateManager = varryInstance.OpenAccessEnhancedStateManager;
-				if (varryOAStateManager!=null) {
-					varryOAStateManager.setStringField( varryInstance, 2 + OpenAccessEnhancedInheritedFieldCount , varryInstance.description , varryValue );
+			if (instance.OpenAccessEnhancedFlags != 0) {
+				StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+				if (stateManager!=null) {
+					stateManager.setStringField( instance, 2 + OpenAccessEnhancedInheritedFieldCount , instance.description , value );
 					return;
 				}
 			}
-			varryInstance.description = varryValue;
+			instance.description = value;
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
-		public static string OpenAccessEnhancedGetpicture( Category varryInstance ) {
-			if (varryInstance.OpenAccessEnhancedFlags > 0) {
-				StateManager varryOAStateManager = varryInstance.OpenAccessEnhancedStateManager;
-				if (varryOAStateManager!=null) {
-					if (!varryOAStateManager.isLoaded( varryInstance, 3 + OpenAccessEnhancedInheritedFieldCount))
-					return varryOAStateManager.getStringField( varryInstance, 3 + OpenAccessEnhancedInheritedFieldCount , varryInstance.picture );
+		public static string OpenAccessEnhancedGetpicture( Category instance ) {
+			if (instance.OpenAccessEnhancedFlags > 0) {
+				StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+				if (stateManager!=null) {
+					if (!stateManager.isLoaded( instance, 3 + OpenAccessEnhancedInheritedFieldCount))
+					return stateManager.getStringField( instance, 3 + OpenAccessEnhancedInheritedFieldCount , instance.picture );
 				}
 			}
-			return varryInstance.picture;
+			return instance.picture;
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
-		public static void OpenAccessEnhancedSetpicture( Category varryInstance, string varryValue ) {
-			if (varryInstance.OpenAccessEnhancedFlags != 0) {
-				StateManager varryOAStateManager = varryInstance.OpenAccessEnhancedStateManager;
-				if (varryOAStateManager!=null) {
-					varryOAStateManager.setStringField( varryInstance, 3 + OpenAccessEnhancedInheritedFieldCount , varryInstance.picture , varryValue );
+		public static void OpenAccessEnhancedSetpicture( Category instance, string value ) {
+			if (instance.OpenAccessEnhancedFlags != 0) {
+				StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+				if (stateManager!=null) {
+					stateManager.setStringField( instance, 3 + OpenAccessEnhancedInheritedFieldCount , instance.picture , value );
 					return;
 				}
 			}
-			varryInstance.picture = varryValue;
+			instance.picture = value;
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
-		public static CategoryName OpenAccessEnhancedGetcategoryName(  Category varryInstance ) {
+		public static CategoryName OpenAccessEnhancedGetcategoryName(  Category instance ) {
 			// Unlike the string fields, the reference field checks no flags. Whenever a state
 			// manager is attached, an unloaded categoryName is loaded on demand.
-			StateManager varryOAStateManager = varryInstance.OpenAccessEnhancedStateManager;
-			if (varryOAStateManager!=null) {
-				if (!varryOAStateManager.isLoaded( varryInstance, 1 + OpenAccessEnhancedInheritedFieldCount))
-				return (CategoryName)varryOAStateManager.getObjectField( varryInstance, 1 + OpenAccessEnhancedInheritedFieldCount , varryInstance.categoryName );
+			StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+			if (stateManager!=null) {
+				if (!stateManager.isLoaded( instance, 1 + OpenAccessEnhancedInheritedFieldCount))
+				return (CategoryName)stateManager.getObjectField( instance, 1 + OpenAccessEnhancedInheritedFieldCount , instance.categoryName );
 			}
-			return varryInstance.categoryName;
+			return instance.categoryName;
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
-		public static void OpenAccessEnhancedSetcategoryName(  Category varryInstance, CategoryName varryValue ) {
+		public static void OpenAccessEnhancedSetcategoryName(  Category instance, CategoryName value ) {
 			// With a manager attached, the write must go through setObjectField so the change is
 			// tracked. Setting the field directly would not be saved.
-			StateManager varryOAStateManager = varryInstance.OpenAccessEnhancedStateManager;
-			if (varryOAStateManager!=null) {
-				varryOAStateManager.setObjectField( varryInstance, 1 + OpenAccessEnhancedInheritedFieldCount, varryInstance.categoryName, varryValue  );
+			StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+			if (stateManager!=null) {
+				stateManager.setObjectField( instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance.categoryName, value  );
 				return;
 			}
-			varryInstance.categoryName = varryValue;
+			instance.categoryName = value;
 		}
 
         public Category() 
@@ -306,13 +306,13 @@ namespace DataProvider {
 			// Each index is handled in turn. An index outside this class's slots throws from
 			// OpenAccessEnhancedReplaceField partway through, leaving earlier fields already
 			// replaced.
-			for (int varryi = 0; varryi < indices.Length; ++varryi)
-			  OpenAccessEnhancedReplaceField( indices[varryi] );
+			for (int i = 0; i < indices.Length; ++i)
+			  OpenAccessEnhancedReplaceField( indices[i] );
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
 		public void OpenAccessEnhancedProvideFields( int[] indices ) {
-			for (int varryi = 0; varryi < indices.Length; ++varryi)
-			  OpenAccessEnhancedProvideField( indices[varryi] );
+			for (int i = 0; i < indices.Length; ++i)
+			  OpenAccessEnhancedProvideField( indices[i] );
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
 		public void OpenAccessEnhancedCopyFields( object paramTarget, int[] indices ) {
@@ -328,7 +328,7 @@ namespace DataProvider {
 			// The array index of each field is its slot number. The accessors hard-code these
 			// numbers, for example description at 2 + OpenAccessEnhancedInheritedFieldCount, so
 			// the order here must not change.
-			System.Reflection.FieldInfo[] enhancedFields = new System.Reflection.FieldInfo[4];
+			System.Reflection.FieldInfo[] enhancedFields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 
 			enhancedFields[0] = typeof(DataProvider.Category).GetField( "categoryID" , System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Instance );
 
@@ -352,7 +352,7 @@ namespace DataProvider {
 		public static int OpenAccessEnhancedGetManagedFieldCount() {
 		  // This must equal the number of entries in enhancedFields and the number of cases in the
 		  // switches: 4 slots plus inherited ones.
-		  return 4 + OpenAccessEnhancedInheritedFieldCount;
+		  return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] 
@@ -419,14 +419,14 @@ namespace DataProvider {
 			// Serialization preparation runs before copying, so the clone receives the state of
 			// the original prepared for detaching.
 			OpenAccessEnhancedPreSerialize();
-			Category paramTarget = (Category)this.MemberwiseClone();
+			Category result = (Category)this.MemberwiseClone();
 			// The clone must not share the original's state manager. Otherwise changes made to the
 			// copy would be tracked against the original object.
-			paramTarget.OpenAccessEnhancedStateManager = null;
+			result.OpenAccessEnhancedStateManager = null;
 			// A flag value of 1 makes the clone's getters and setters check for a state manager.
 			// Since none is attached, they fall back to the raw fields.
-			paramTarget.OpenAccessEnhancedFlags = 1;
-			return paramTarget;
+			result.OpenAccessEnhancedFlags = 1;
+			return result;
 		}
 	}
 }
