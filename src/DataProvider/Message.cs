@@ -45,26 +45,26 @@ namespace DataProvider
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static int OpenAccessEnhancedGetmessageId(Message ___x)
+		public static int OpenAccessEnhancedGetmessageId(Message instance)
 		{
-			return ___x.messageId;
+			return instance.messageId;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetmessageId(Message ___x, int value)
+		public static void OpenAccessEnhancedSetmessageId(Message instance, int value)
 		{
 			// When a state manager is attached, the setter goes through it with both the old and
 			// new values, so the change is tracked. Without a manager the object is not managed
 			// and the field is written directly.
-			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 			if (_localStateManager != null)
 			{
 				// The slot is 1 + OpenAccessEnhancedInheritedFieldCount. With no base class that
 				// is 1, which matches fieldInfos[1].
-				_localStateManager.setIntField(___x, 1 + OpenAccessEnhancedInheritedFieldCount, ___x.messageId, value);
+				_localStateManager.setIntField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance.messageId, value);
 			}
 			else
 			{
-				___x.messageId = value;
+				instance.messageId = value;
 			}
 		}
 		
@@ -81,43 +81,43 @@ namespace DataProvider
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static System.DateTime OpenAccessEnhancedGetdate1(Message ___x)
+		public static System.DateTime OpenAccessEnhancedGetdate1(Message instance)
 		{
 			// A positive flags value means the field may not have been fetched yet. If the state
 			// manager reports slot 0 as not loaded, it supplies the value, loading it on demand.
 			// Otherwise the cached field is returned.
-			if (___x.OpenAccessEnhancedFlags > 0)
+			if (instance.OpenAccessEnhancedFlags > 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
 					int _myFieldNumber = 0 + OpenAccessEnhancedInheritedFieldCount;
-					if (!_localStateManager.isLoaded(___x, _myFieldNumber))
-						return (System.DateTime) _localStateManager.getObjectField(___x, _myFieldNumber, ___x.date1);
+					if (!_localStateManager.isLoaded(instance, _myFieldNumber))
+						return (System.DateTime) _localStateManager.getObjectField(instance, _myFieldNumber, instance.date1);
 				}
 			}
-			return ___x.date1;
+			return instance.date1;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetdate1(Message ___x, System.DateTime value)
+		public static void OpenAccessEnhancedSetdate1(Message instance, System.DateTime value)
 		{
 			// Any nonzero flags value routes the write through the state manager so the change is
 			// recorded. With zero flags, or with no manager, the field is assigned directly.
-			if (___x.OpenAccessEnhancedFlags != 0)
+			if (instance.OpenAccessEnhancedFlags != 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
-					_localStateManager.setObjectField(___x, 0 + OpenAccessEnhancedInheritedFieldCount, ___x.date1, value);
+					_localStateManager.setObjectField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance.date1, value);
 				}
 				else 
 				{
-					___x.date1 = value;
+					instance.date1 = value;
 				}
 			}
 			else
 			{
-				___x.date1 = value;
+				instance.date1 = value;
 			}
 		}
 		
@@ -134,40 +134,40 @@ namespace DataProvider
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGetreceiver(Message ___x)
+		public static string OpenAccessEnhancedGetreceiver(Message instance)
 		{
-			if (___x.OpenAccessEnhancedFlags > 0)
+			if (instance.OpenAccessEnhancedFlags > 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
 					// Slot 3 matches fieldInfos[3] and case 3 in OpenAccessEnhancedReplaceField
 					// and OpenAccessEnhancedProvideField.
 					int _myFieldNumber = 3 + OpenAccessEnhancedInheritedFieldCount;
-					if (!_localStateManager.isLoaded(___x, _myFieldNumber))
-						return _localStateManager.getStringField(___x, _myFieldNumber, ___x.receiver);
+					if (!_localStateManager.isLoaded(instance, _myFieldNumber))
+						return _localStateManager.getStringField(instance, _myFieldNumber, instance.receiver);
 				}
 			}
-			return ___x.receiver;
+			return instance.receiver;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetreceiver(Message ___x, string value)
+		public static void OpenAccessEnhancedSetreceiver(Message instance, string value)
 		{
-			if (___x.OpenAccessEnhancedFlags != 0)
+			if (instance.OpenAccessEnhancedFlags != 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
-					_localStateManager.setStringField(___x, 3 + OpenAccessEnhancedInheritedFieldCount, ___x.receiver, value);
+					_localStateManager.setStringField(instance, 3 + OpenAccessEnhancedInheritedFieldCount, instance.receiver, value);
 				}
 				else 
 				{
-					___x.receiver = value;
+					instance.receiver = value;
 				}
 			}
 			else
 			{
-				___x.receiver = value;
+				instance.receiver = value;
 			}
 		}
 		
@@ -184,39 +184,39 @@ namespace DataProvider
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGetsender(Message ___x)
+		public static string OpenAccessEnhancedGetsender(Message instance)
 		{
-			if (___x.OpenAccessEnhancedFlags > 0)
+			if (instance.OpenAccessEnhancedFlags > 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
 					// Slot 4 is sender, in the same alphabetical slot order.
 					int _myFieldNumber = 4 + OpenAccessEnhancedInheritedFieldCount;
-					if (!_localStateManager.isLoaded(___x, _myFieldNumber))
-						return _localStateManager.getStringField(___x, _myFieldNumber, ___x.sender);
+					if (!_localStateManager.isLoaded(instance, _myFieldNumber))
+						return _localStateManager.getStringField(instance, _myFieldNumber, instance.sender);
 				}
 			}
-			return ___x.sender;
+			return instance.sender;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetsender(Message ___x, string value)
+		public static void OpenAccessEnhancedSetsender(Message instance, string value)
 		{
-			if (___x.OpenAccessEnhancedFlags != 0)
+			if (instance.OpenAccessEnhancedFlags != 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
-					_localStateManager.setStringField(___x, 4 + OpenAccessEnhancedInheritedFieldCount, ___x.sender, value);
+					_localStateManager.setStringField(instance, 4 + OpenAccessEnhancedInheritedFieldCount, instance.sender, value);
 				}
 				else 
 				{
-					___x.sender = value;
+					instance.sender = value;
 				}
 			}
 			else
 			{
-				___x.sender = value;
+				instance.sender = value;
 			}
 		}
 		
@@ -233,39 +233,39 @@ namespace DataProvider
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGettext(Message ___x)
+		public static string OpenAccessEnhancedGettext(Message instance)
 		{
-			if (___x.OpenAccessEnhancedFlags > 0)
+			if (instance.OpenAccessEnhancedFlags > 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
 					// Slot 5 is text.
 					int _myFieldNumber = 5 + OpenAccessEnhancedInheritedFieldCount;
-					if (!_localStateManager.isLoaded(___x, _myFieldNumber))
-						return _localStateManager.getStringField(___x, _myFieldNumber, ___x.text);
+					if (!_localStateManager.isLoaded(instance, _myFieldNumber))
+						return _localStateManager.getStringField(instance, _myFieldNumber, instance.text);
 				}
 			}
-			return ___x.text;
+			return instance.text;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSettext(Message ___x, string value)
+		public static void OpenAccessEnhancedSettext(Message instance, string value)
 		{
-			if (___x.OpenAccessEnhancedFlags != 0)
+			if (instance.OpenAccessEnhancedFlags != 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
-					_localStateManager.setStringField(___x, 5 + OpenAccessEnhancedInheritedFieldCount, ___x.text, value);
+					_localStateManager.setStringField(instance, 5 + OpenAccessEnhancedInheritedFieldCount, instance.text, value);
 				}
 				else 
 				{
-					___x.text = value;
+					instance.text = value;
 				}
 			}
 			else
 			{
-				___x.text = value;
+				instance.text = value;
 			}
 		}
 		
@@ -282,39 +282,39 @@ namespace DataProvider
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGettitle(Message ___x)
+		public static string OpenAccessEnhancedGettitle(Message instance)
 		{
-			if (___x.OpenAccessEnhancedFlags > 0)
+			if (instance.OpenAccessEnhancedFlags > 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
 					// Slot 6 is title.
 					int _myFieldNumber = 6 + OpenAccessEnhancedInheritedFieldCount;
-					if (!_localStateManager.isLoaded(___x, _myFieldNumber))
-						return _localStateManager.getStringField(___x, _myFieldNumber, ___x.title);
+					if (!_localStateManager.isLoaded(instance, _myFieldNumber))
+						return _localStateManager.getStringField(instance, _myFieldNumber, instance.title);
 				}
 			}
-			return ___x.title;
+			return instance.title;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSettitle(Message ___x, string value)
+		public static void OpenAccessEnhancedSettitle(Message instance, string value)
 		{
-			if (___x.OpenAccessEnhancedFlags != 0)
+			if (instance.OpenAccessEnhancedFlags != 0)
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+				Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 				if (_localStateManager != null)
 				{
-					_localStateManager.setStringField(___x, 6 + OpenAccessEnhancedInheritedFieldCount, ___x.title, value);
+					_localStateManager.setStringField(instance, 6 + OpenAccessEnhancedInheritedFieldCount, instance.title, value);
 				}
 				else 
 				{
-					___x.title = value;
+					instance.title = value;
 				}
 			}
 			else
 			{
-				___x.title = value;
+				instance.title = value;
 			}
 		}
 		
@@ -331,32 +331,32 @@ namespace DataProvider
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static RadProduct OpenAccessEnhancedGetradProduct(Message ___x)
+		public static RadProduct OpenAccessEnhancedGetradProduct(Message instance)
 		{
 			// The reference getters for radProduct and user skip the flags check. Whenever a
 			// manager is attached and the slot is not loaded, the related object is fetched
 			// through the manager.
-			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 			if (_localStateManager != null)
 			{
 				// Slot 2 is radProduct.
 				int _myFieldNumber = 2 + OpenAccessEnhancedInheritedFieldCount;
-				if (!_localStateManager.isLoaded(___x, _myFieldNumber))
-					return (global::DataProvider.RadProduct) _localStateManager.getObjectField(___x, _myFieldNumber, ___x.radProduct);
+				if (!_localStateManager.isLoaded(instance, _myFieldNumber))
+					return (global::DataProvider.RadProduct) _localStateManager.getObjectField(instance, _myFieldNumber, instance.radProduct);
 			}
-			return ___x.radProduct;
+			return instance.radProduct;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetradProduct(Message ___x, RadProduct value)
+		public static void OpenAccessEnhancedSetradProduct(Message instance, RadProduct value)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 			if (_localStateManager != null)
 			{
-				_localStateManager.setObjectField(___x, 2 + OpenAccessEnhancedInheritedFieldCount, ___x.radProduct, value);
+				_localStateManager.setObjectField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance.radProduct, value);
 			}
 			else 
 			{
-				___x.radProduct = value;
+				instance.radProduct = value;
 			}
 		}
 		
@@ -373,29 +373,29 @@ namespace DataProvider
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static User OpenAccessEnhancedGetuser(Message ___x)
+		public static User OpenAccessEnhancedGetuser(Message instance)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 			if (_localStateManager != null)
 			{
 				// Slot 7 is user, the last slot, so the slot count is 8.
 				int _myFieldNumber = 7 + OpenAccessEnhancedInheritedFieldCount;
-				if (!_localStateManager.isLoaded(___x, _myFieldNumber))
-					return (global::DataProvider.User) _localStateManager.getObjectField(___x, _myFieldNumber, ___x.user);
+				if (!_localStateManager.isLoaded(instance, _myFieldNumber))
+					return (global::DataProvider.User) _localStateManager.getObjectField(instance, _myFieldNumber, instance.user);
 			}
-			return ___x.user;
+			return instance.user;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetuser(Message ___x, User value)
+		public static void OpenAccessEnhancedSetuser(Message instance, User value)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = ___x.OpenAccessEnhancedStateManager;
+			Telerik.OpenAccess.SPI.dataobjects.StateManager _localStateManager = instance.OpenAccessEnhancedStateManager;
 			if (_localStateManager != null)
 			{
-				_localStateManager.setObjectField(___x, 7 + OpenAccessEnhancedInheritedFieldCount, ___x.user, value);
+				_localStateManager.setObjectField(instance, 7 + OpenAccessEnhancedInheritedFieldCount, instance.user, value);
 			}
 			else 
 			{
-				___x.user = value;
+				instance.user = value;
 			}
 		}
 		
@@ -435,8 +435,6 @@ namespace DataProvider
 			switch(no - OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0: 
-					Message _enhanced_value = this;
-
 				{
 				// A null from the manager returns before assigning, so date1 keeps its current
 				// value. A DateTime cannot hold null.
@@ -445,7 +443,7 @@ namespace DataProvider
 				{
 				return;
 				}
-				_enhanced_value.date1 = (System.DateTime)value;
+				this.date1 = (System.DateTime)value;
 				break;
 				}
 				case 1: this.messageId = OpenAccessEnhancedStateManager.replacingIntField(this, no); break;
@@ -532,8 +530,8 @@ namespace DataProvider
 		static Message()
 		{
 			// Reflection entries are placed at their slot indexes. The array length, this slot
-			// count and OpenAccessEnhancedGetManagedFieldCount must all stay at 8 together.
-			System.Reflection.FieldInfo[] fieldInfos = new System.Reflection.FieldInfo[8];
+			// count sizes both the array and OpenAccessEnhancedGetManagedFieldCount, and stays at 8.
+			System.Reflection.FieldInfo[] fieldInfos = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 			fieldInfos[0] = typeof(Message).GetField("date1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fieldInfos[1] = typeof(Message).GetField("messageId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fieldInfos[2] = typeof(Message).GetField("radProduct", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -552,7 +550,7 @@ namespace DataProvider
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
 			// With no inherited fields this returns 8.
-			return 8 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.SPI.dataobjects.ObjectIdFieldSupplier fieldSupplier, object oid)
@@ -591,23 +589,23 @@ namespace DataProvider
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager sm, object oid)
 		{
-			Message _t = new Message();
+			Message result = new Message();
 			// The state manager is attached first, because OpenAccessEnhancedReplaceFlags returns
 			// without doing anything when there is none. The key is copied from the id last.
-			_t.OpenAccessEnhancedReplaceStateManager(sm);
-			_t.OpenAccessEnhancedReplaceFlags();
-			_t.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oid);
-			return _t;
+			result.OpenAccessEnhancedReplaceStateManager(sm);
+			result.OpenAccessEnhancedReplaceFlags();
+			result.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oid);
+			return result;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager sm)
 		{
-			Message _t = new Message();
+			Message result = new Message();
 			// This has the same order as the overload above, but no key is copied. messageId keeps
 			// its default of 0 until it is set.
-			_t.OpenAccessEnhancedReplaceStateManager(sm);
-			_t.OpenAccessEnhancedReplaceFlags();
-			return _t;
+			result.OpenAccessEnhancedReplaceStateManager(sm);
+			result.OpenAccessEnhancedReplaceFlags();
+			return result;
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected virtual object OpenAccessEnhancedMemberwiseClone()
@@ -615,12 +613,12 @@ namespace DataProvider
 			// The original is prepared for serialization before the shallow copy is taken, so the
 			// copied fields reflect that preparation.
 			OpenAccessEnhancedPreSerialize();
-			Message _t = (Message)this.MemberwiseClone();
+			Message result = (Message)this.MemberwiseClone();
 			// The copy is detached from the manager, and its flags are set to 1. A positive flags
 			// value with a null manager makes the getters and setters use the fields directly.
-			_t.OpenAccessEnhancedFlags = 1;
-			_t.OpenAccessEnhancedStateManager = null;
-			return _t;
+			result.OpenAccessEnhancedFlags = 1;
+			result.OpenAccessEnhancedStateManager = null;
+			return result;
 		}
 	}
 }
