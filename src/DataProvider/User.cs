@@ -362,23 +362,22 @@ namespace DataProvider
 			// Array positions here define the slot numbers the state manager uses for this class,
 			// so they must stay aligned with the switch cases in ReplaceField and ProvideField and
 			// with OpenAccessEnhancedSlotCount of 4.
-			System.Reflection.FieldInfo[] mi = new System.Reflection.FieldInfo[4];
-			mi[0] = typeof(User).GetField("email", BindingFlags.NonPublic | BindingFlags.Instance);
-			mi[1] = typeof(User).GetField("image", BindingFlags.NonPublic | BindingFlags.Instance);
-			mi[2] = typeof(User).GetField("name", BindingFlags.NonPublic | BindingFlags.Instance);
-			mi[3] = typeof(User).GetField("userId", BindingFlags.NonPublic | BindingFlags.Instance);
-			Type FieldTypeHelper = null;
+			System.Reflection.FieldInfo[] fieldInfos = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
+			fieldInfos[0] = typeof(User).GetField("email", BindingFlags.NonPublic | BindingFlags.Instance);
+			fieldInfos[1] = typeof(User).GetField("image", BindingFlags.NonPublic | BindingFlags.Instance);
+			fieldInfos[2] = typeof(User).GetField("name", BindingFlags.NonPublic | BindingFlags.Instance);
+			fieldInfos[3] = typeof(User).GetField("userId", BindingFlags.NonPublic | BindingFlags.Instance);
+			Type baseType = null;
 			// Registration runs once per type, before first use, and passes a throwaway instance
 			// whose NewInstance overloads the runtime can call to create further objects.
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(User), mi, FieldTypeHelper, new User());
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(User), fieldInfos, baseType, new User());
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			// Returns 4 here because no fields are inherited; keep it equal to the slot count and
-			// the registered field array.
-			return 4 + OpenAccessEnhancedInheritedFieldCount;
+			// Returns the slot count, 4, because no fields are inherited.
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		#endregion
