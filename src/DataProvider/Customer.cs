@@ -724,40 +724,40 @@ instance.region = val;
                 case 0:
                     // This assumes a state manager is attached. A null manager throws a
                     // NullReferenceException here.
-                    this.address = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.address = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 1:
                     this.bool1 = (bool?)this.OpenAccessEnhancedStateManager.replacingObjectField(this, fieldNo);
                     break;
                 case 2:
-                    this.city = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.city = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 3:
-                    this.companyName = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.companyName = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 4:
-                    this.contactName = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.contactName = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 5:
-                    this.contactTitle = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.contactTitle = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 6:
-                    this.country = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.country = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 7:
-                    this.customerID = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.customerID = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 8:
-                    this.fax = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.fax = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 9:
-                    this.phone = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.phone = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 10:
-                    this.postalCode = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.postalCode = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 11:
-                    this.region = (String)this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
+                    this.region = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
 				default:
 					throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
