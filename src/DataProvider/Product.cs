@@ -80,7 +80,7 @@ namespace DataProvider
                // field value is passed in as the fallback. Once the field is loaded, the plain
                // field is returned.
                if (manager.isLoaded(instance, index) == false) {
-                  return ((Nullable<int>)(manager.getObjectField(instance, index, ((object)(instance.categoryID)))));
+                  return ((Nullable<int>)(manager.getObjectField(instance, index, instance.categoryID)));
                }
             }
          }
@@ -92,7 +92,7 @@ namespace DataProvider
          if ((instance.OpenAccessEnhancedFlags != 0)) {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager manager = instance.OpenAccessEnhancedStateManager;
             if ((manager != null)) {
-               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 0), ((object)(instance.categoryID)), ((object)(value)));
+               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 0), instance.categoryID, value);
                return;
             }
          }
@@ -158,7 +158,7 @@ namespace DataProvider
             if ((manager != null)) {
                int index = (OpenAccessEnhancedInheritedFieldCount + 3);
                if (manager.isLoaded(instance, index) == false) {
-                  return ((Nullable<int>)(manager.getObjectField(instance, index, ((object)(instance.pges)))));
+                  return ((Nullable<int>)(manager.getObjectField(instance, index, instance.pges)));
                }
             }
          }
@@ -170,7 +170,7 @@ namespace DataProvider
          if ((instance.OpenAccessEnhancedFlags != 0)) {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager manager = instance.OpenAccessEnhancedStateManager;
             if ((manager != null)) {
-               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 3), ((object)(instance.pges)), ((object)(value)));
+               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 3), instance.pges, value);
                return;
             }
          }
@@ -236,7 +236,7 @@ namespace DataProvider
             if ((manager != null)) {
                int index = (OpenAccessEnhancedInheritedFieldCount + 7);
                if (manager.isLoaded(instance, index) == false) {
-                  return ((Nullable<short>)(manager.getObjectField(instance, index, ((object)(instance.reorderLevel)))));
+                  return ((Nullable<short>)(manager.getObjectField(instance, index, instance.reorderLevel)));
                }
             }
          }
@@ -248,7 +248,7 @@ namespace DataProvider
          if ((instance.OpenAccessEnhancedFlags != 0)) {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager manager = instance.OpenAccessEnhancedStateManager;
             if ((manager != null)) {
-               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 7), ((object)(instance.reorderLevel)), ((object)(value)));
+               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 7), instance.reorderLevel, value);
                return;
             }
          }
@@ -262,7 +262,7 @@ namespace DataProvider
             if ((manager != null)) {
                int index = (OpenAccessEnhancedInheritedFieldCount + 8);
                if (manager.isLoaded(instance, index) == false) {
-                  return ((Nullable<int>)(manager.getObjectField(instance, index, ((object)(instance.supplierID)))));
+                  return ((Nullable<int>)(manager.getObjectField(instance, index, instance.supplierID)));
                }
             }
          }
@@ -274,7 +274,7 @@ namespace DataProvider
          if ((instance.OpenAccessEnhancedFlags != 0)) {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager manager = instance.OpenAccessEnhancedStateManager;
             if ((manager != null)) {
-               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 8), ((object)(instance.supplierID)), ((object)(value)));
+               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 8), instance.supplierID, value);
                return;
             }
          }
@@ -288,7 +288,7 @@ namespace DataProvider
             if ((manager != null)) {
                int index = (OpenAccessEnhancedInheritedFieldCount + 9);
                if (manager.isLoaded(instance, index) == false) {
-                  return ((Nullable<decimal>)(manager.getObjectField(instance, index, ((object)(instance.unitPrice)))));
+                  return ((Nullable<decimal>)(manager.getObjectField(instance, index, instance.unitPrice)));
                }
             }
          }
@@ -300,7 +300,7 @@ namespace DataProvider
          if ((instance.OpenAccessEnhancedFlags != 0)) {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager manager = instance.OpenAccessEnhancedStateManager;
             if ((manager != null)) {
-               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 9), ((object)(instance.unitPrice)), ((object)(value)));
+               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 9), instance.unitPrice, value);
                return;
             }
          }
@@ -314,7 +314,7 @@ namespace DataProvider
             if ((manager != null)) {
                int index = (OpenAccessEnhancedInheritedFieldCount + 10);
                if (manager.isLoaded(instance, index) == false) {
-                  return ((Nullable<short>)(manager.getObjectField(instance, index, ((object)(instance.unitsInStock)))));
+                  return ((Nullable<short>)(manager.getObjectField(instance, index, instance.unitsInStock)));
                }
             }
          }
@@ -326,7 +326,7 @@ namespace DataProvider
          if ((instance.OpenAccessEnhancedFlags != 0)) {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager manager = instance.OpenAccessEnhancedStateManager;
             if ((manager != null)) {
-               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 10), ((object)(instance.unitsInStock)), ((object)(value)));
+               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 10), instance.unitsInStock, value);
                return;
             }
          }
@@ -340,7 +340,7 @@ namespace DataProvider
             if ((manager != null)) {
                int index = (OpenAccessEnhancedInheritedFieldCount + 11);
                if (manager.isLoaded(instance, index) == false) {
-                  return ((Nullable<short>)(manager.getObjectField(instance, index, ((object)(instance.unitsOnOrder)))));
+                  return ((Nullable<short>)(manager.getObjectField(instance, index, instance.unitsOnOrder)));
                }
             }
          }
@@ -352,7 +352,7 @@ namespace DataProvider
          if ((instance.OpenAccessEnhancedFlags != 0)) {
             global::Telerik.OpenAccess.SPI.dataobjects.StateManager manager = instance.OpenAccessEnhancedStateManager;
             if ((manager != null)) {
-               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 11), ((object)(instance.unitsOnOrder)), ((object)(value)));
+               manager.setObjectField(instance, (OpenAccessEnhancedInheritedFieldCount + 11), instance.unitsOnOrder, value);
                return;
             }
          }
@@ -651,7 +651,7 @@ namespace DataProvider
       public virtual void OpenAccessEnhancedProvideField(int index) {
          int i = (index - OpenAccessEnhancedInheritedFieldCount);
          if ((i == 0)) {
-            OpenAccessEnhancedStateManager.providedObjectField(this, index, ((object)(categoryID)));
+            OpenAccessEnhancedStateManager.providedObjectField(this, index, categoryID);
             return;
          }
          if ((i == 1)) {
@@ -663,7 +663,7 @@ namespace DataProvider
             return;
          }
          if ((i == 3)) {
-            OpenAccessEnhancedStateManager.providedObjectField(this, index, ((object)(pges)));
+            OpenAccessEnhancedStateManager.providedObjectField(this, index, pges);
             return;
          }
          if ((i == 4)) {
@@ -679,23 +679,23 @@ namespace DataProvider
             return;
          }
          if ((i == 7)) {
-            OpenAccessEnhancedStateManager.providedObjectField(this, index, ((object)(reorderLevel)));
+            OpenAccessEnhancedStateManager.providedObjectField(this, index, reorderLevel);
             return;
          }
          if ((i == 8)) {
-            OpenAccessEnhancedStateManager.providedObjectField(this, index, ((object)(supplierID)));
+            OpenAccessEnhancedStateManager.providedObjectField(this, index, supplierID);
             return;
          }
          if ((i == 9)) {
-            OpenAccessEnhancedStateManager.providedObjectField(this, index, ((object)(unitPrice)));
+            OpenAccessEnhancedStateManager.providedObjectField(this, index, unitPrice);
             return;
          }
          if ((i == 10)) {
-            OpenAccessEnhancedStateManager.providedObjectField(this, index, ((object)(unitsInStock)));
+            OpenAccessEnhancedStateManager.providedObjectField(this, index, unitsInStock);
             return;
          }
          if ((i == 11)) {
-            OpenAccessEnhancedStateManager.providedObjectField(this, index, ((object)(unitsOnOrder)));
+            OpenAccessEnhancedStateManager.providedObjectField(this, index, unitsOnOrder);
             return;
          }
          throw new global::System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -776,7 +776,7 @@ namespace DataProvider
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public static int OpenAccessEnhancedGetManagedFieldCount() {
          // 12 own slots plus 0 inherited gives 12.
-         return (12 + OpenAccessEnhancedInheritedFieldCount);
+         return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
       }
 
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
