@@ -55,9 +55,7 @@ namespace DataProvider
     /// </summary>
     public static Telerik.OpenAccess.IObjectScope GetNewObjectScope()
     {
-      Telerik.OpenAccess.Database db = Database();
-      Telerik.OpenAccess.IObjectScope os = db.GetObjectScope();
-      return os;
+      return Database().GetObjectScope();
     }
   }
 }
